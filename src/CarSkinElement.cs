@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class CarSkinElement : MonoBehaviour {
+
+	public Wheel[] getWheels;
+
+	public Transform centerOfMass;
+}

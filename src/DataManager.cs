@@ -1,0 +1,4 @@
+public class DataManager : CustomUnitySingletonPersistent<DataManager> {
+
+	internal int currentCar;
+}

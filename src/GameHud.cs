@@ -1,0 +1,4 @@
+public class GameHud : CustomUnitySingleton<GameHud> {
+
+	internal PlayerCar playerCar;
+}
